@@ -1,0 +1,60 @@
+using BriroVik.BLL.AccountAPI;
+using BriroVik.BLL.tb_feedbacktype;
+using BriroVik.BLL.TB_ProblemSolve;
+using BriroVik.BLL.tb_problemsolve;
+using BriroVik.DAL.BriroVik;
+using BriroVik.Mode;
+using BriroVik.Utility;
+using BriroVik.Utility.DESEncrypt;
+using BriroVik.Utility.OperationUtil;
+using BriroVik.Utility.ViewModel;
+using BriroVik.WebAPI.Models;
+using BriroVik.WebAPI.Results;
+using BriroVik.WebAPI.Services;
+using Microsoft.AspNet.Identity;
+using Microsoft.AspNet.Identity.EntityFramework;
+using Microsoft.Owin.Security;
+using Microsoft.Owin.Security.Cookies;
+using Microsoft.Owin.Security.OAuth;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Security.Claims;
+using System.Security.Cryptography;
+using System.Web;
+using System.Web.Http;
+using BriroVik.Mode;
+using BriroVik.BLL.LogUtil;
+
+namespace BriroVik.WebAPI.Controllers
+{
+    public class FeedbackTypeController : BaseApiController
+    {
+        /// <summary>
+        /// 获取反馈类型列表
+        /// </summary>
+        /// <param name="Param">时间戳</param> 
+        /// <returns></returns>
+        [HttpPost, HttpGet]
+        [TokenAuthorize(APIType = TokenAuthorizeAttribute.EnumAPIType.Login)]
+        public OperationResult<IList<DTOFeedbackType>> GetFeedbackTypeList(ParamBase Param)
+        {
+            return OperationResultUtilPlus.TryCatch<OperationResult<IList<DTOFeedbackType>>>
+           (
+            () =>
+            {
+                var GameSpiritBasicSetList = tb_feedbacktypeBLL.GetFeedbackTypeList().Select(item => new DTOFeedbackType(item)).ToList();
+                return new OperationResult<IList<DTOFeedbackType>>()
+                {
+                    State = 1,
+                    Value= GameSpiritBasicSetList
+                };
+            },
+            null,
+               "获取反馈类别集合信息失败，请稍候再试");
+        }
+
+    }
+}

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using TinyFx;
 using TinyFx.Data;
-using TinyFx.Data.SqlClient;
 
 namespace BriroVik.DAL.BriroVik
 {

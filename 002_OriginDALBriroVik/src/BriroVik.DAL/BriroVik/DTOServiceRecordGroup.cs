@@ -3,8 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using TinyFx.Data;
-using TinyFx.Data.SqlDB;
-using TinyFx.Collections;
 
 namespace BriroVik.DAL.BriroVik
 {

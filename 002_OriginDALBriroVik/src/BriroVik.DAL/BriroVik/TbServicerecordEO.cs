@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using TinyFx.Data;
-using TinyFx.Data.SqlDB;
-using TinyFx.Collections;
 
 namespace BriroVik.DAL.BriroVik
 {

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Linq;
 using System.IO;
 
-using TinyFx.Collections;
 using TinyFx.Data;
 
 namespace BriroVik.DAL.BriroVik {

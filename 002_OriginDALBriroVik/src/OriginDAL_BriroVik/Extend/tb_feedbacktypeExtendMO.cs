@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 namespace BriroVik.DAL.Extend
 {
-    using TinyFx.Extensions.EasyUI;
     using global::BriroVik.DAL.BriroVik;
     /// <summary>
     /// 子系统名称(SequenceName)扩展数据模型 class tb_feedbacktypeExtendMO

@@ -1,23 +1,12 @@
-using BriroVik.BLL.AccountAPI;
-using BriroVik.BLL.TB_Account;
 using BriroVik.BLL.TB_GameList;
 using BriroVik.BLL.TB_Problem;
-using BriroVik.BLL.TB_ProblemSolve;
 using BriroVik.BLL.tb_problemsolve;
 using BriroVik.DAL.BriroVik;
 using BriroVik.Mode;
 using BriroVik.Utility;
-using BriroVik.Utility.DESEncrypt;
 using BriroVik.Utility.OperationUtil;
 using BriroVik.Utility.ViewModel;
-using BriroVik.WebAPI.Models;
-using BriroVik.WebAPI.Results;
 using BriroVik.WebAPI.Services;
-using Microsoft.AspNet.Identity;
-using Microsoft.AspNet.Identity.EntityFramework;
-using Microsoft.Owin.Security;
-using Microsoft.Owin.Security.Cookies;
-using Microsoft.Owin.Security.OAuth;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -47,7 +36,7 @@ namespace BriroVik.WebAPI.Controllers
         [TokenAuthorize(APIType = TokenAuthorizeAttribute.EnumAPIType.Login)]
         public OperationResult<EntityUtil<IList<DTOCarouselFigureList>, IList<DTOProblemName>>> GetCarouselFigureQABase(ParamBase Param)
         {
-            return OperationResultUtilPlus.TryCatch<OperationResult<EntityUtil<IList<DTOCarouselFigureList>, IList<DTOProblemName>>>
+            return OperationResultUtilPlus.TryCatch<OperationResult<EntityUtil<IList<DTOCarouselFigureList>, IList<DTOProblemName>>>>
             (
              () =>
              {
@@ -95,7 +84,7 @@ namespace BriroVik.WebAPI.Controllers
             }
             catch (Exception ex)
             {
-                LogUtilHelper.WriteLog(string.Format("上传照片失败 错误信息为{0}", ex),EnumLogType.Error,BriroVik.Utility.GameSpiritType.EnumSystemType.WebAPI);
+                LogUtilHelper.WriteLog(string.Format("上传照片失败 错误信息为{0}", ex),EnumLogType.Error,(int)BriroVik.Utility.GameSpiritType.EnumSystemType.WebAPI);
                 return ex.ToString();
             }
         }

@@ -47,7 +47,6 @@ namespace BriroVik.WebAPI.Controllers
         /// 图片上传
         /// </summary>
         [HttpPost]
-        [HttpGet]
         [TokenAuthorize(APIType = TokenAuthorizeAttribute.EnumAPIType.Login)]
         public JsonResult UploadPicture(ParamBase Param)
         {
@@ -69,7 +68,7 @@ namespace BriroVik.WebAPI.Controllers
                     }
                     catch (Exception ex)
                     {
-                        LogUtilHelper.WriteLog(string.Format("上传照片失败 错误信息为{0}", ex), EnumLogType.Error, GameSpiritType.EnumSystemType.WebAPI); 
+                        LogUtilHelper.WriteLog(string.Format("上传照片失败 错误信息为{0}", ex), EnumLogType.Error, (int)GameSpiritType.EnumSystemType.WebAPI); 
                         this.ViewData["errormsg"] = ex.Message;
                         return Json(new { error = 1, message = ex.Message }, "text/html; charset=UTF-8");
                     }

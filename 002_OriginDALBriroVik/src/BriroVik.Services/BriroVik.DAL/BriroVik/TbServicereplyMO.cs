@@ -4,10 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 using TinyFx;
-using TinyFx.Extensions;
 using TinyFx.Data;
-using TinyFx.Collections;
-using TinyFx.Configuration;
 
 namespace BriroVik.DAL.BriroVik
 {

@@ -5,7 +5,7 @@ using TinyFx.Data;
 
 namespace BriroVik.DAL.Extend
 {
-    public class TB_VersionTrailerExtendMO : BriroVik.DAL.BriroVik.TbVersiontrailerMO
+    public class TB_VersionTrailerExtendMO : global::BriroVik.DAL.BriroVik.TbVersiontrailerMO
     {
         /// <summary>
         /// 添加开头实体EO（业务需要字段）
@@ -14,7 +14,7 @@ namespace BriroVik.DAL.Extend
         /// <param name="fields">需要字段</param>
         /// <param name="tm">Database事务控制器</param>
         /// <returns>影响行数</returns>
-        public virtual int Add(BriroVik.DAL.BriroVik.TbVersiontrailerEO item, IList<FieldDescription> fields, TransactionManager tm = null)
+        public virtual int Add(global::BriroVik.DAL.BriroVik.TbVersiontrailerEO item, IList<FieldDescription> fields, TransactionManager tm = null)
         {
             if (fields == null || fields.Count == 0)
                 return base.Add(item, tm);
@@ -39,7 +39,7 @@ namespace BriroVik.DAL.Extend
         /// <param name="item">修改业务EO</param>
         /// <param name="tm">Database事务控制器</param>
         /// <returns>影响行数</returns>
-        public virtual int Put(BriroVik.DAL.BriroVik.TbVersiontrailerEO item, IList<FieldDescription> fields, TransactionManager tm = null)
+        public virtual int Put(global::BriroVik.DAL.BriroVik.TbVersiontrailerEO item, IList<FieldDescription> fields, TransactionManager tm = null)
         {
             if (fields == null || fields.Count == 0)
                 return base.Put(item, tm);

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using TinyFx;
-using TinyFx.Configuration;
 using TinyFx.Data;
 
 namespace BriroVik.DAL.BriroVik

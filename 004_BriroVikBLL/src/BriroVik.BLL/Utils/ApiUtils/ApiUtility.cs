@@ -1,7 +1,5 @@
 using BriroVik.BLL.LogUtil;
 using BriroVik.Utility.Enums;
-using BriroVik.Utility.Extend;
-using BriroVik.Utility.Serialize.Json;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -11,7 +9,6 @@ using System.Net;
 using System.Text;
 using System.Web;
 using TinyFx;
-using TinyFx.Configuration;
 using TinyFx.Logging;
 using TinyFx.Security;
 

@@ -13,7 +13,7 @@ namespace BriroVik.BLL.Utility
             //用于支持对redis的异常的监控
             if (redisResult.HasError())
             {
-                LogUtilHelper.WriteLog(redisResult.ToString(), LogEventHelper.LogBLLCommon, redisResult.State ? EnumLogType.Warn : EnumLogType.Error);
+                LogUtilHelper.WriteLog(redisResult.ToString(), LogEventHelper.LogBLLCommon, redisResult.State ? EnumLogType.Warning : EnumLogType.Error);
             }
             return redisResult.State ? redisResult.Value : default(T);
         }

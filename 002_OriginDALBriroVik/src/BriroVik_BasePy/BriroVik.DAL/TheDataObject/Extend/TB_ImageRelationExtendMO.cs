@@ -5,7 +5,6 @@ using System.Linq;
 using BriroVik.DAL.BriroVik;
 using TinyFx.Data;
 using TinyFx;
-using TinyFx.Configuration;
 using System.Collections.Generic;
 
 namespace BriroVik.DAL.Extend

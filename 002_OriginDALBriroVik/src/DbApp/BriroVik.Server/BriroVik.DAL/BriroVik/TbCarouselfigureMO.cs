@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using TinyFx;
 using TinyFx.Data;
-using TinyFx.Configuration;
 
 
 namespace BriroVik.DAL.BriroVik

@@ -17,7 +17,7 @@ for host in 127.0.0.1 localhost; do
   mysql -uroot -e "CREATE USER IF NOT EXISTS '$db_user'@'$host' IDENTIFIED BY '$db_pass'; GRANT ALL ON GameSpirit.* TO '$db_user'@'$host';"
 done
 
-redis-cli -h 127.0.0.1 ping >/dev/null 2>&1 || redis-server --daemonize yes --bind 127.0.0.1
+redis-cli -h 127.0.0.1 ping >/dev/null 2>&1 || redis-server --daemonize yes --bind 127.0.0.1 --dir "$PWD/run"
 
 if ! curl -s -o /dev/null http://127.0.0.1:8091/; then
   dotnet build stubs/SignInService/SignInService.csproj -v q -nologo >/dev/null

@@ -54,5 +54,5 @@ http {
 CONF
 [ -f run/nginx.pid ] && kill "$(cat run/nginx.pid)" 2>/dev/null && sleep 1 || true
 nohup nginx -c "$root/run/nginx.conf" > run/nginx/stdout.log 2>&1 &
-for i in $(seq 1 100); do curl -s -o /dev/null http://127.0.0.1:8080/ && break; sleep 0.3; done
+for i in $(seq 1 100); do curl -sf -o /dev/null http://127.0.0.1:8080/ && break; sleep 0.3; done
 echo "BriroVik is running at http://127.0.0.1:8080/"

@@ -14,18 +14,9 @@ namespace BriroVik.Utility.Enums
         /// </summary>
         public static string GetDescription(this Enum value)
         {
-            if (value == null)
-            {
-                return string.Empty;
-            }
-            var name = Enum.GetName(value.GetType(), value);
-            if (name == null)
-            {
-                return value.ToString();
-            }
-            var field = value.GetType().GetField(name);
+            var field = value.GetType().GetField(value.ToString());
             var attribute = field == null ? null : field.GetCustomAttribute<DescriptionAttribute>(false);
-            return attribute == null ? name : attribute.Description;
+            return attribute == null ? value.ToString() : attribute.Description;
         }
     }
 }

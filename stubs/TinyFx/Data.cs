@@ -5,7 +5,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Globalization;
-using System.Text;
+using System.Linq;
 using System.Text.RegularExpressions;
 using MySqlConnector;
 
@@ -103,15 +103,7 @@ namespace TinyFx.Data
         internal MySqlConnection OpenConnection()
         {
             var connection = new MySqlConnection(ConnectionString);
-            try
-            {
-                connection.Open();
-            }
-            catch
-            {
-                connection.Dispose();
-                throw;
-            }
+            connection.Open();
             return connection;
         }
     }
@@ -122,6 +114,7 @@ namespace TinyFx.Data
     /// </summary>
     public class SqlDao
     {
+        private static readonly Regex ParameterName = new Regex(@"(?<!@)@\w+");
         private readonly Database _database;
         private readonly List<MySqlParameter> _parameters = new List<MySqlParameter>();
 
@@ -170,10 +163,7 @@ namespace TinyFx.Data
 
         public SqlDao SetParameterValue(string name, object value)
         {
-            var parameter = Find(NormalizeName(name));
-            if (parameter == null)
-                throw new ArgumentException($"Parameter {name} has not been added.", nameof(name));
-            parameter.Value = value ?? DBNull.Value;
+            Find(NormalizeName(name)).Value = value ?? DBNull.Value;
             return this;
         }
 
@@ -193,36 +183,17 @@ namespace TinyFx.Data
         }
 
         /// <summary>
-        /// Binds values by position: the i-th plain value goes to the i-th distinct @name of
-        /// the SQL that has no value yet (or to the i-th '?' when the SQL has no @name).
-        /// A DbParameter among the values is added as it is. null adds none.
+        /// Binds values by position: the i-th value goes to the i-th distinct @name of the SQL
+        /// that has no value yet. null adds none.
         /// </summary>
         public SqlDao AddInParameters(params object[] values)
         {
-            if (values == null || values.Length == 0)
+            if (values == null)
                 return this;
-            var names = ParameterNamesOf(Sql);
-            int next = 0;
-            foreach (var value in values)
-            {
-                if (value is DbParameter dbParameter)
-                {
-                    Add(ToMySqlParameter(dbParameter));
-                    continue;
-                }
-                if (names.Count == 0)
-                {
-                    // positional '?' placeholders: MySqlConnector binds unnamed parameters in order
-                    _parameters.Add(new MySqlParameter { Value = value ?? DBNull.Value });
-                    continue;
-                }
-                while (next < names.Count && Find(names[next]) != null)
-                    next++;
-                if (next >= names.Count)
-                    throw new ArgumentException($"More values than parameters in the SQL: {Sql}", nameof(values));
-                Add(CreateParameter(names[next], value, null, 0, ParameterDirection.Input));
-                next++;
-            }
+            var names = ParameterName.Matches(Sql).Cast<Match>().Select(m => m.Value)
+                .Where(name => Find(name) == null).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+            for (int i = 0; i < values.Length; i++)
+                Add(CreateParameter(names[i], values[i], null, 0, ParameterDirection.Input));
             return this;
         }
 
@@ -282,8 +253,6 @@ namespace TinyFx.Data
 
         public List<T> ExecList<T>(Func<IDataReader, T> mapper, TransactionManager tm)
         {
-            if (mapper == null)
-                throw new ArgumentNullException(nameof(mapper));
             return Run(command =>
             {
                 var list = new List<T>();
@@ -310,8 +279,6 @@ namespace TinyFx.Data
         /// </summary>
         public T ExecSingle<T>(Func<IDataReader, T> mapper, TransactionManager tm)
         {
-            if (mapper == null)
-                throw new ArgumentNullException(nameof(mapper));
             return Run(command =>
             {
                 using (var reader = command.ExecuteReader())
@@ -361,8 +328,6 @@ namespace TinyFx.Data
 
         internal static string NormalizeName(string name)
         {
-            if (string.IsNullOrEmpty(name))
-                throw new ArgumentNullException(nameof(name));
             return name[0] == '@' ? name : "@" + name;
         }
 
@@ -378,8 +343,6 @@ namespace TinyFx.Data
 
         private SqlDao Add(MySqlParameter parameter)
         {
-            if (Find(parameter.ParameterName) != null)
-                throw new ArgumentException($"Parameter {parameter.ParameterName} was added twice.");
             _parameters.Add(parameter);
             return this;
         }
@@ -389,61 +352,6 @@ namespace TinyFx.Data
             return _parameters.Find(p => string.Equals(p.ParameterName, normalizedName, StringComparison.OrdinalIgnoreCase));
         }
 
-        /// <summary>
-        /// The distinct @names of the SQL in order of appearance, outside quotes and comments (not @@variables).
-        /// </summary>
-        internal static List<string> ParameterNamesOf(string sql)
-        {
-            var names = new List<string>();
-            int i = 0;
-            while (i < sql.Length)
-            {
-                char c = sql[i];
-                if (c == '\'' || c == '"' || c == '`')
-                {
-                    i++;
-                    while (i < sql.Length && sql[i] != c)
-                        i += sql[i] == '\\' && c != '`' ? 2 : 1;
-                    i++;
-                }
-                else if (c == '-' && i + 1 < sql.Length && sql[i + 1] == '-' || c == '#')
-                {
-                    while (i < sql.Length && sql[i] != '\n')
-                        i++;
-                }
-                else if (c == '/' && i + 1 < sql.Length && sql[i + 1] == '*')
-                {
-                    int end = sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
-                    i = end < 0 ? sql.Length : end + 2;
-                }
-                else if (c == '@' && i + 1 < sql.Length && sql[i + 1] == '@')
-                {
-                    i += 2;
-                    while (i < sql.Length && IsNameChar(sql[i]))
-                        i++;
-                }
-                else if (c == '@')
-                {
-                    int start = i++;
-                    while (i < sql.Length && IsNameChar(sql[i]))
-                        i++;
-                    var name = sql.Substring(start, i - start);
-                    if (name.Length > 1 && !names.Exists(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase)))
-                        names.Add(name);
-                }
-                else
-                {
-                    i++;
-                }
-            }
-            return names;
-        }
-
-        private static bool IsNameChar(char c)
-        {
-            return char.IsLetterOrDigit(c) || c == '_' || c == '$' || c == '.';
-        }
-
         internal static T ConvertTo<T>(object value)
         {
             if (value == null || value is DBNull)
@@ -451,15 +359,11 @@ namespace TinyFx.Data
             if (value is T same)
                 return same;
             var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-            if (value is byte[] bytes)
-                value = Encoding.UTF8.GetString(bytes);
             if (type == typeof(bool) && value is string text)
             {
                 text = text.Trim();
                 return (T)(object)(bool.TryParse(text, out var flag) ? flag : Convert.ToInt64(text, CultureInfo.InvariantCulture) != 0);
             }
-            if (type.IsEnum)
-                return (T)Enum.ToObject(type, value);
             return (T)Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
@@ -497,8 +401,6 @@ namespace TinyFx.Data
 
         public DataPager(Database database, string sql, int pageSize, string keyField)
         {
-            if (pageSize <= 0)
-                throw new ArgumentOutOfRangeException(nameof(pageSize), pageSize, "The page size must be positive.");
             _database = database;
             Sql = sql;
             PageSize = pageSize;

@@ -75,11 +75,6 @@ namespace TinyFx.Text
                 .ToList();
         }
 
-        public IList<string> Words
-        {
-            get { return _words.AsReadOnly(); }
-        }
-
         public bool HasDirty(string text)
         {
             if (string.IsNullOrEmpty(text))

@@ -7,8 +7,7 @@ cd "$(dirname "$0")"
 root=$PWD
 if [ "${1:-}" = "stop" ]; then
   [ -f run/nginx.pid ] && kill "$(cat run/nginx.pid)" 2>/dev/null || true
-  pkill -f fastcgi-mono-server4 || true
-  pkill -f SignInService.exe || true
+  for p in fastcgi signin; do [ -f run/$p.pid ] && kill "$(cat run/$p.pid)" 2>/dev/null; rm -f run/$p.pid; done
   exit 0
 fi
 
@@ -23,8 +22,9 @@ cp -r $web/Global.asax $web/Web.config $web/Views $web/Scripts "$site/"
 cp -n $web/App_Data/fdfs_client.conf "$site/App_Data/"
 cp -r $web/bin/Debug "$site/bin"
 
-pkill -f fastcgi-mono-server4 || true
+[ -f run/fastcgi.pid ] && kill "$(cat run/fastcgi.pid)" 2>/dev/null && sleep 1 || true
 nohup fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:9000 > run/fastcgi.log 2>&1 &
+echo $! > run/fastcgi.pid
 
 mkdir -p run/nginx
 cat > run/nginx.conf <<CONF

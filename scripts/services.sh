@@ -22,5 +22,6 @@ redis-cli -h 127.0.0.1 ping >/dev/null 2>&1 || redis-server --daemonize yes --bi
 if ! curl -s -o /dev/null http://127.0.0.1:8091/; then
   dotnet build stubs/SignInService/SignInService.csproj -v q -nologo >/dev/null
   nohup mono stubs/SignInService/bin/Debug/SignInService.exe http://127.0.0.1:8091/ stubs/SignInService/tokens.json > run/signin.log 2>&1 &
+  echo $! > run/signin.pid
   for i in $(seq 1 50); do curl -s -o /dev/null http://127.0.0.1:8091/ && break; sleep 0.2; done
 fi

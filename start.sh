@@ -6,8 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 root=$PWD
 if [ "${1:-}" = "stop" ]; then
-  [ -f run/nginx.pid ] && kill "$(cat run/nginx.pid)" 2>/dev/null || true
-  for p in fastcgi signin; do [ -f run/$p.pid ] && kill "$(cat run/$p.pid)" 2>/dev/null; rm -f run/$p.pid; done
+  for p in nginx fastcgi signin; do [ -f run/$p.pid ] && kill "$(cat run/$p.pid)" 2>/dev/null; rm -f run/$p.pid; done
   exit 0
 fi
 

@@ -83,6 +83,20 @@ namespace BriroVik.Tests
         }
 
         [Fact]
+        public void ServiceRecordStatistics_CountARepliedButUnsolvedRecordAsUnsolved()
+        {
+            var type = new TbFeedbacktypeEO { TypeName = Api.NewName("stat"), IsDel = 0 };
+            new TbFeedbacktypeMO().Add(type);
+            var mo = new TbServicerecordMO();
+            mo.Add(new TbServicerecordEO { TypeId = type.KId, AccountName = "stat", IsReply = 1, IsSolve = 0, IsDel = 0 });
+            mo.Add(new TbServicerecordEO { TypeId = type.KId, AccountName = "stat", IsReply = 1, IsSolve = 1, IsDel = 0 });
+
+            var row = mo.GetServiceRecordStatistics().Single(s => s.TypeId == type.KId);
+            Assert.Equal(1, row.SolveCount);
+            Assert.Equal(1, row.NoSolveCount);
+        }
+
+        [Fact]
         public void PageLists_LastPartialPage()
         {
             var items = Enumerable.Range(1, 7).ToList();

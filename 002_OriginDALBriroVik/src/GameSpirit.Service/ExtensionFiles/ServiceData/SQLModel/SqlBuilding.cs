@@ -118,7 +118,7 @@ namespace BriroVik.DAL
         /// </summary>
         public static readonly string GetServiceRecordStatistics = @"select feesdback.KId as 'TypeId', feesdback.TypeName,
                                                                                                 sum(case record.IsSolve when 1 then 1 else 0 end) as 'SolveCount',
-                                                                                                sum(case when record.IsReply is null or record.IsReply = 0 then 1 else 0 end) as 'NoSolveCount',
+                                                                                                sum(case when record.IsSolve is null or record.IsSolve = 0 then 1 else 0 end) as 'NoSolveCount',
                                                                                                 cast(count(feesdback.KId) / (select count(KId) from tb_servicerecord) as decimal(18, 4)) as 'Proportion',
                                                                                                 cast(sum(case record.IsSolve when 1 then 1 else 0 end) / (select count(KId) from tb_servicerecord) as decimal(18, 4)) as 'SolveRate'
                                                                                                 from GameSpirit.tb_servicerecord record

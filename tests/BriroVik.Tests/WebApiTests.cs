@@ -149,7 +149,7 @@ namespace BriroVik.Tests
         }
 
         [Fact]
-        public void ImgUpload_StoresTheImageAndAnswersItsFileId()
+        public void ImgUpload_StoresTheImageAndAnswersItsFileId_RefusesAnotherFileType()
         {
             var bytes = new byte[] { 0x89, 0x50, 0x4E, 0x47, 1, 2, 3 };
 
@@ -157,6 +157,7 @@ namespace BriroVik.Tests
 
             Assert.StartsWith("group1/", fileId);
             Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fdfs", fileId)));
+            Assert.Null((string)Api.Post("api/Complex/ImgUpload", new { Token = Api.KnownToken, Base64 = Convert.ToBase64String(bytes), Extension = "exe" }));
         }
 
         // The token check runs before the action: without a token the sign-in service knows, nothing is answered but State 0.

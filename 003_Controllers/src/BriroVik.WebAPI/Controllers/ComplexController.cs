@@ -75,6 +75,11 @@ namespace BriroVik.WebAPI.Controllers
         {
             try
             {
+                string ext = (Param.Extension ?? string.Empty).TrimStart('.');
+                if (!AvailableImageExtension().Any(e => string.Equals(e.TrimStart('.'), ext, StringComparison.OrdinalIgnoreCase)))
+                {
+                    return null;
+                }
                 byte[] imgBuffer = Convert.FromBase64String(Param.Base64);
 
                 FastDFSClient client = new FastDFSClient(FastDFSHelper.GetConfigPath());
@@ -85,7 +90,7 @@ namespace BriroVik.WebAPI.Controllers
             catch (Exception ex)
             {
                 LogUtilHelper.WriteLog(string.Format("上传照片失败 错误信息为{0}", ex),EnumLogType.Error,(int)BriroVik.Utility.GameSpiritType.EnumSystemType.WebAPI);
-                return ex.ToString();
+                return null;
             }
         }
     }

@@ -39,7 +39,7 @@ namespace BriroVik.Tests
         {
             var answer = UploadPicture(Api.KnownToken, "a.png", new byte[] { 1, 2, 3 });
 
-            Assert.Equal(0, (int)answer["Error"]);
+            Assert.Equal(0, (int)answer["error"]);
             Assert.Matches("^group1/M00/../../[0-9a-f]+\\.png$", (string)answer["url"]);
         }
 

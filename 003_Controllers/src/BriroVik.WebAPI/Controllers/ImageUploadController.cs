@@ -64,7 +64,7 @@ namespace BriroVik.WebAPI.Controllers
                         StorageNode storageNode = client.GetStorageNode(ConfigurationManager.AppSettings["FastDFSGroupName"]);
                         string fileName = client.UploadFile(storageNode, imgBuffer, extension.Trim('.'));
 
-                        return Json(new { Error = 0, url = fileName }, "text/html; charset=UTF-8");
+                        return Json(new { error = 0, url = fileName }, "text/html; charset=UTF-8");
                     }
                     catch (Exception ex)
                     {

@@ -12,7 +12,7 @@ namespace BriroVik.Utility.Cache
     /// </summary>
     public static class RedisCache
     {
-        private static readonly Lazy<ConnectionMultiplexer> _connection = new Lazy<ConnectionMultiplexer>(() => ConnectionMultiplexer.Connect(ConfigurationManager.AppSettings["RedisConnection"]));
+        private static readonly Lazy<ConnectionMultiplexer> _connection = new Lazy<ConnectionMultiplexer>(() => ConnectionMultiplexer.Connect(ConfigurationManager.AppSettings["RedisConnection"]), System.Threading.LazyThreadSafetyMode.PublicationOnly);
 
         private static readonly ConcurrentDictionary<string, Tuple<object, DateTime>> _localCache = new ConcurrentDictionary<string, Tuple<object, DateTime>>();
 

@@ -12,7 +12,7 @@ namespace BriroVik.DAL.Extend
     /// <summary>
     /// 【tb_servicereply】扩展类（针对Add方法，允许自定义添加字段）。
     /// </summary>
-    public class tb_TB_ServiceReplyExtendMO : TbServicereplyMO
+    public class TB_ServiceReplyExtendMO : TbServicereplyMO
     {
 
         /// <summary>

@@ -1877,8 +1877,7 @@ namespace BriroVik.DAL.BriroVik
         /// <returns>受影响的记录数</returns>
         public virtual int Add(TbGamelistEO item, TransactionManager tm = null)
         {
-            var ret = item;
-            ret.KId = Int32.Parse(Database.CreateSqlDao("INSERT INTO tb_gamelist (GameName, GameUrl, GameIco, GameSort, BeginDate, EndDate, CreateUser, UpdateUser, Remark, IsDel, Screenshot1, Screenshot2, Screenshot3, Screenshot4, Screenshot5) VALUES (@GameName, @GameUrl, @GameIco, @GameSort, @BeginDate, @EndDate, @CreateUser, @UpdateUser, @Remark, @IsDel, @Screenshot1, @Screenshot2, @Screenshot3, @Screenshot4, @Screenshot5)")
+            item.KId = Int32.Parse(Database.CreateSqlDao("INSERT INTO tb_gamelist (GameName, GameUrl, GameIco, GameSort, BeginDate, EndDate, CreateUser, UpdateUser, Remark, IsDel, Screenshot1, Screenshot2, Screenshot3, Screenshot4, Screenshot5) VALUES (@GameName, @GameUrl, @GameIco, @GameSort, @BeginDate, @EndDate, @CreateUser, @UpdateUser, @Remark, @IsDel, @Screenshot1, @Screenshot2, @Screenshot3, @Screenshot4, @Screenshot5)")
 						.AddInParameter("@GameName", item.GameName == null ? DBNull.Value : (object)item.GameName, DbType.String, 150)
 						.AddInParameter("@GameUrl", item.GameUrl == null ? DBNull.Value : (object)item.GameUrl, DbType.String, 600)
 						.AddInParameter("@GameIco", item.GameIco == null ? DBNull.Value : (object)item.GameIco, DbType.String, 600)
@@ -1928,8 +1927,6 @@ namespace BriroVik.DAL.BriroVik
 
             foreach(var item in items)
             {
-                var ret2 = item;
-
 				dao.SetParameterValue("@GameName", item.GameName == null ? DBNull.Value : (object)item.GameName)
 					.SetParameterValue("@GameUrl", item.GameUrl == null ? DBNull.Value : (object)item.GameUrl)
 					.SetParameterValue("@GameIco", item.GameIco == null ? DBNull.Value : (object)item.GameIco)
@@ -1946,7 +1943,7 @@ namespace BriroVik.DAL.BriroVik
 					.SetParameterValue("@Screenshot4", item.Screenshot4 == null ? DBNull.Value : (object)item.Screenshot4)
 					.SetParameterValue("@Screenshot5", item.Screenshot5 == null ? DBNull.Value : (object)item.Screenshot5)
 				;
-                ret2.KId = Int32.Parse(dao.ExecScalar(tm).ToString());
+                item.KId = Int32.Parse(dao.ExecScalar(tm).ToString());
                 ret++;
             }
             return ret;

@@ -80,6 +80,11 @@ namespace BriroVik.Tests
             Assert.Equal((ushort)1, put.IsDel);
             Assert.Equal(name, put.GameName);
             Assert.Equal(5, put.GameSort);
+
+            def = new tb_gamelistFieldDefinition();
+            def.GameUrl.DataValue = "http://third";
+            Assert.Equal(1, mo.Put(game, new List<FieldDescription> { def.GameUrl }));
+            Assert.Equal("http://third", mo.GetByPK(game.KId).GameUrl);
         }
 
         [Fact]

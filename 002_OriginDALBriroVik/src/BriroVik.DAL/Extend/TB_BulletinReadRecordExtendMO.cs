@@ -54,7 +54,7 @@ namespace BriroVik.DAL.Extend
                     field.DataType, field.DataSize));
             }
             FieldDescription keyFeild = null;
-            keyFeild = fields.First(f => f.Name == "KId");
+            keyFeild = fields.FirstOrDefault(f => f.Name == "KId") ?? new tb_bulletinreadrecordFieldDefinition().KId;
             pList.Add(Database.CreateInParameter("@OriginalKId", (item.HasOriginal ? item.OriginalKId : item.KId),
                  keyFeild.DataType, keyFeild.DataSize));
             var sql = string.Format("UPDATE tb_bulletinreadrecord SET {0} WHERE KId=@OriginalKId",

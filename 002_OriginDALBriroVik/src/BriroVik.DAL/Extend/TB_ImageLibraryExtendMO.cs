@@ -73,7 +73,7 @@ namespace BriroVik.DAL.Extend
                 sqlFields += string.Format(", {0}=@{0}", field.Name);
                 paras.Add(Database.CreateInParameter(field.Name, (!field.IsNullable && field.DataValue != null) ? field.DataValue : (field.DataValue ?? DBNull.Value), field.DataType, field.DataSize));
             }
-            kIdField = fields.First(f => f.Name == "KId");
+            kIdField = fields.FirstOrDefault(f => f.Name == "KId") ?? new tb_imagelibraryFieldDefinition().KId;
             paras.Add(Database.CreateInParameter("@OriginalKId", item.HasOriginal ? item.OriginalKId : item.KId, kIdField.DataType, kIdField.DataSize));
 
             string sql = string.Format("UPDATE tb_imagelibrary SET {0} WHERE KId=@OriginalKId", sqlFields.TrimStart(new char[] { ',' }));

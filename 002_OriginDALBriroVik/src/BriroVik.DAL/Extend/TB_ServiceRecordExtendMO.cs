@@ -115,7 +115,7 @@ namespace BriroVik.DAL.Extend
                 paramList.Add(Database.CreateInParameter(field.Name, ((!field.IsNullable) && (field.DataValue != null)) ? field.DataValue : (field.DataValue ?? DBNull.Value), field.DataType, field.DataSize));
             }
 
-            var pkField = fields.First(f => f.Name == "KId");
+            var pkField = fields.FirstOrDefault(f => f.Name == "KId") ?? new tb_servicerecordFieldDefinition().KId;
             paramList.Add(Database.CreateInParameter("@OriginalKId", (item.HasOriginal ? item.OriginalKId : item.KId), pkField.DataType, pkField.DataSize));
             var sql = string.Format("UPDATE tb_servicerecord SET {0} WHERE KId=@OriginalKId", fieldStr.TrimStart(','));
             return Database.CreateSqlDao(sql)

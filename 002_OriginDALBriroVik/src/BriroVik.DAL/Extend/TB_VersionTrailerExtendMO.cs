@@ -59,7 +59,7 @@ namespace BriroVik.DAL.Extend
 
             FieldDescription primaryKey = null;
 
-            primaryKey = fields.First(f => f.Name == "KId");
+            primaryKey = fields.FirstOrDefault(f => f.Name == "KId") ?? new tb_versiontrailerFieldDefinition().KId;
 
             dbParams.Add(Database.CreateInParameter("@OriginalKId", item.HasOriginal ? item.OriginalKId : item.KId, primaryKey.DataType, primaryKey.DataSize));
 

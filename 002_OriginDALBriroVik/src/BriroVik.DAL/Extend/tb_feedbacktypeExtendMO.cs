@@ -67,7 +67,7 @@ namespace BriroVik.DAL.Extend
                     field.DataType, field.DataSize));
             }
             FieldDescription keyFeild = null;
-            keyFeild = fields.First(f => f.Name == "KId");
+            keyFeild = fields.FirstOrDefault(f => f.Name == "KId") ?? new tb_feedbacktypeFieldDefinition().KId;
             pList.Add(Database.CreateInParameter("@OriginalKId", (item.HasOriginal ? item.OriginalKId : item.KId),
                  keyFeild.DataType, keyFeild.DataSize));
             var sql = string.Format("UPDATE tb_feedbacktype SET {0} WHERE KId=@OriginalKId",

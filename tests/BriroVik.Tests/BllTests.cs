@@ -30,9 +30,17 @@ namespace BriroVik.Tests
             return new TbServicerecordMO().Get("AccountName=@AccountName", account).Single();
         }
 
+        /// <summary>A feedback type of the BLL tests' own, so that no other test's statistics count their records.</summary>
+        private static readonly Lazy<int> TypeKId = new Lazy<int>(() =>
+        {
+            var type = new TbFeedbacktypeEO { TypeName = Api.NewName("sr"), IsDel = 0 };
+            new TbFeedbacktypeMO().Add(type);
+            return type.KId;
+        });
+
         private static ParamServiceRecordAdd NewRecord(string account, string content)
         {
-            return new ParamServiceRecordAdd { TypeId = 3, AccountName = account, RoleName = "role1", Phone = 13800138000, Content = content, IsReply = false, IsSolve = false };
+            return new ParamServiceRecordAdd { TypeId = TypeKId.Value, AccountName = account, RoleName = "role1", Phone = 13800138000, Content = content, IsReply = false, IsSolve = false };
         }
 
         private static int AddTrailer(int daysFrom, int daysTo, ushort isDel = 0, int sort = 1)
@@ -59,7 +67,7 @@ namespace BriroVik.Tests
 
             Assert.True(tb_servicerecordBLL.AddServiceRecordClient(NewRecord(account, "cannot log in")));
             var row = RecordOf(account);
-            Assert.Equal(3, row.TypeId);
+            Assert.Equal(TypeKId.Value, row.TypeId);
             Assert.Equal("role1", row.RoleName);
             Assert.Equal(13800138000, row.Phone);
             Assert.Equal("cannot log in", row.Content);
